@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Collections;
+using System.Windows.Forms;
 
 namespace ImageConverter
 {
@@ -13,6 +14,38 @@ namespace ImageConverter
         public IconExException(string message, Exception innerException)
             : base(message, innerException) { }
 
+    }
+
+    /// <summary>
+    /// One image of an icon: a bitmap of one size and colour depth. Dispose disposes the bitmap.
+    /// </summary>
+    class IconDeviceImage : IDisposable
+    {
+        private Bitmap _image;
+        private Size _iconSize;
+        private ColorDepth _colorDepth;
+
+        public IconDeviceImage(Bitmap image, ColorDepth colorDepth)
+        {
+            _image = image;
+            _iconSize = image.Size;
+            _colorDepth = colorDepth;
+        }
+
+        public Size IconSize
+        {
+            get { return _iconSize; }
+        }
+
+        public ColorDepth ColorDepth
+        {
+            get { return _colorDepth; }
+        }
+
+        public void Dispose()
+        {
+            _image.Dispose();
+        }
     }
 
     /// <summary>

@@ -19,7 +19,7 @@ namespace ImageConverter
         /// </summary>
         internal static bool CheckForUpdates(bool showMessage)
         {
-            string xml_url = "http://dalvaria.example/Products/update/update.xml";
+            string xml_url = System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"];
             string item_id = "imageConverter";
             float app_version = 1.0f;
 

@@ -75,7 +75,7 @@ namespace ImageConverter.Controls
             {
                 errors.Add("#1");
             }
-            else if(fileNameTbx.Text != "" && !_multifile)
+            else if(fileNameTbx.Text != "")
             {
                 _filename = fileNameTbx.Text;
             }
