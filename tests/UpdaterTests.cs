@@ -79,6 +79,10 @@ namespace ImageConverter.Tests
             Assert.Same(icon, Updater.icon);
             Assert.Equal("Again", icon.BalloonTipTitle);
             Assert.Equal("second", icon.BalloonTipText);
+
+            // Disposed here, while the display is still open: Mono's finalizer at exit fails.
+            icon.Dispose();
+            Updater.icon = null;
         }
 
         [Fact]
