@@ -22,19 +22,17 @@ namespace ImageConverter
     class IconDeviceImage : IDisposable
     {
         private Bitmap _image;
-        private Size _iconSize;
         private ColorDepth _colorDepth;
 
         public IconDeviceImage(Bitmap image, ColorDepth colorDepth)
         {
             _image = image;
-            _iconSize = image.Size;
             _colorDepth = colorDepth;
         }
 
         public Size IconSize
         {
-            get { return _iconSize; }
+            get { return _image.Size; }
         }
 
         public ColorDepth ColorDepth
