@@ -73,7 +73,7 @@ namespace ImageConverter
                 WebRequest request = WebRequest.Create(new Uri(xml_url));
                 request.Timeout = 3000;
                 request.Method = "HEAD";
-                request.GetResponse();
+                request.GetResponse().Close();
                 return true;
             }
             catch

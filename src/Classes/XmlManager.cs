@@ -34,25 +34,27 @@ namespace ImageConverter.Classes
         /// </summary>
         public string GetTextFromId(string node)
         {
-            XmlTextReader reader = this.setTextReader(node);
-            if (reader != null)
+            using (XmlTextReader reader = this.setTextReader(node))
             {
-                while (reader.Read())
+                if (reader != null)
                 {
-                    reader.MoveToElement();
-                    if ((reader.NodeType == XmlNodeType.Element) && (reader.Name == node))
+                    while (reader.Read())
                     {
-                        while (reader.Read())
+                        reader.MoveToElement();
+                        if ((reader.NodeType == XmlNodeType.Element) && (reader.Name == node))
                         {
-                            reader.MoveToElement();
-                            if (reader.NodeType == XmlNodeType.Text)
+                            while (reader.Read())
                             {
-                                return reader.Value.ToString();
+                                reader.MoveToElement();
+                                if (reader.NodeType == XmlNodeType.Text)
+                                {
+                                    return reader.Value.ToString();
+                                }
                             }
                         }
                     }
+                    return "not found!";
                 }
-                return "not found!";
             }
             return "not found";
         }
@@ -63,22 +65,24 @@ namespace ImageConverter.Classes
         /// </summary>
         public string GetTextFromId(string node, string id = "")
         {
-            XmlTextReader reader = this.setTextReader(node);
-            if (reader != null)
+            using (XmlTextReader reader = this.setTextReader(node))
             {
-                while (reader.Read())
+                if (reader != null)
                 {
-                    reader.MoveToElement();
-                    // The node-name test comes first, so GetAttribute(0) is evaluated only on
-                    // elements with the wanted name.
-                    if (((reader.NodeType == XmlNodeType.Element) && (reader.Name == node)) && (reader.GetAttribute(0) == id))
+                    while (reader.Read())
                     {
-                        while (reader.Read())
+                        reader.MoveToElement();
+                        // The node-name test comes first, so GetAttribute(0) is evaluated only on
+                        // elements with the wanted name that have an attribute.
+                        if (((reader.NodeType == XmlNodeType.Element) && (reader.Name == node)) && (reader.AttributeCount > 0) && (reader.GetAttribute(0) == id))
                         {
-                            reader.MoveToElement();
-                            if (reader.NodeType == XmlNodeType.Text)
+                            while (reader.Read())
                             {
-                                return reader.Value.ToString();
+                                reader.MoveToElement();
+                                if (reader.NodeType == XmlNodeType.Text)
+                                {
+                                    return reader.Value.ToString();
+                                }
                             }
                         }
                     }

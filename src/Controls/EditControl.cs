@@ -201,6 +201,7 @@ namespace ImageConverter.Controls
             {
                 fileSourceTbx.Text = fbd.SelectedPath;
             }
+            fbd.Dispose();
         }
 
     }
