@@ -11,8 +11,9 @@ namespace ImageConverter.Tests
         {
             string dir = Path.Combine(Application.StartupPath, "language", language);
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, language + ".xml"), xml);
-            return Path.Combine(dir, language + ".xml");
+            string file = Path.Combine(dir, language + ".xml");
+            File.WriteAllText(file, xml);
+            return file;
         }
 
         // Throws a sharing violation while a lookup still holds the file open.
