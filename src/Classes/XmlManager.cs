@@ -48,7 +48,7 @@ namespace ImageConverter.Classes
                                 reader.MoveToElement();
                                 if (reader.NodeType == XmlNodeType.Text)
                                 {
-                                    return reader.Value.ToString();
+                                    return reader.Value;
                                 }
                             }
                         }
@@ -81,7 +81,7 @@ namespace ImageConverter.Classes
                                 reader.MoveToElement();
                                 if (reader.NodeType == XmlNodeType.Text)
                                 {
-                                    return reader.Value.ToString();
+                                    return reader.Value;
                                 }
                             }
                         }
