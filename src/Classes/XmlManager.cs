@@ -34,7 +34,7 @@ namespace ImageConverter.Classes
         /// </summary>
         public string GetTextFromId(string node)
         {
-            using (XmlTextReader reader = this.setTextReader(node))
+            using (XmlTextReader reader = this.getTextReader(node))
             {
                 if (reader != null)
                 {
@@ -65,7 +65,7 @@ namespace ImageConverter.Classes
         /// </summary>
         public string GetTextFromId(string node, string id = "")
         {
-            using (XmlTextReader reader = this.setTextReader(node))
+            using (XmlTextReader reader = this.getTextReader(node))
             {
                 if (reader != null)
                 {
@@ -128,7 +128,7 @@ namespace ImageConverter.Classes
         /// <summary>
         /// Returns null instead of throwing, so callers fall back to the "not found" text.
         /// </summary>
-        private XmlTextReader setTextReader(string node)
+        private XmlTextReader getTextReader(string node)
         {
             if (string.IsNullOrEmpty(this.langName) || string.IsNullOrEmpty(node))
             {
