@@ -49,7 +49,7 @@ namespace ImageConverter
             if (icon == null)
             {
                 icon = new NotifyIcon();
-                icon.BalloonTipClicked += new EventHandler(icon_Click);
+                icon.BalloonTipClicked += new EventHandler(icon_BalloonTipClicked);
                 icon.Icon = global::ImageConverter.Properties.Resources.developer_icon;
                 icon.Visible = true;
             }
@@ -58,7 +58,7 @@ namespace ImageConverter
             icon.ShowBalloonTip(3);
         }
 
-        private static void icon_Click(object sender, EventArgs e)
+        private static void icon_BalloonTipClicked(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("www.dalvaria.example");
         }
