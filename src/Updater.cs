@@ -29,7 +29,7 @@ namespace ImageConverter
             {
                 if (showMessage && (MessageBox.Show("Updates found, would you like to go to the DalvaRia Website?", "Updates found.", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes))
                 {
-                    System.Diagnostics.Process.Start("www.dalvaria.example");
+                    Process.Start("www.dalvaria.example");
                 }
                 return true;
             }
@@ -60,7 +60,7 @@ namespace ImageConverter
 
         private static void icon_BalloonTipClicked(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("www.dalvaria.example");
+            Process.Start("www.dalvaria.example");
         }
 
         /// <summary>
