@@ -132,25 +132,25 @@ namespace ImageConverter.Controls
                     case "#1":
                         nameTitleLbl.Text
                             = !nameTitleLbl.Text.Contains("{insert filename}")
-                            ? nameTitleLbl.Text += " {insert filename}"
+                            ? nameTitleLbl.Text + " {insert filename}"
                             : nameTitleLbl.Text;
                         break;
                     case "#2":
                         widthTitleLbl.Text
                             = !widthTitleLbl.Text.Contains("{error width}")
-                            ? widthTitleLbl.Text += " {error width}"
+                            ? widthTitleLbl.Text + " {error width}"
                             : widthTitleLbl.Text;
                         break;
                     case "#3":
                         heightTitleLbl.Text
                             = !heightTitleLbl.Text.Contains(" {error height}")
-                            ? heightTitleLbl.Text += " {error height}"
+                            ? heightTitleLbl.Text + " {error height}"
                             : heightTitleLbl.Text;
                         break;
                     case "#4":
                         outputPathTitleLbl.Text
                             = !outputPathTitleLbl.Text.Contains("{insert source path}")
-                            ? outputPathTitleLbl.Text += " {insert source path}"
+                            ? outputPathTitleLbl.Text + " {insert source path}"
                             : outputPathTitleLbl.Text;
                         break;
                     default:
