@@ -193,8 +193,7 @@ namespace ImageConverter.Controls
         private void browseFolderBtn_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog fbd = new FolderBrowserDialog();
-            DialogResult result = DialogResult.None;
-            result = fbd.ShowDialog();
+            DialogResult result = fbd.ShowDialog();
 
             // Cancelling the dialog leaves the output folder box unchanged.
             if (result == DialogResult.OK)
